@@ -108,7 +108,7 @@ namespace NumberConvertor
                 ListViewItem li = new ListViewItem(p);
                 li.SubItems.Add(num);
 
-                string[] arr = SetChineseCharsS(obj, num, useTraditionalCharactersToolStripMenuItem.Checked ? "zh-CHT" : "zh-CHS", CCtoolStripMenuItem.Checked);
+                string[] arr = useTraditionalCharactersToolStripMenuItem.Checked ? SetChineseCharsT(obj, num, "zh-CHT", CCtoolStripMenuItem.Checked) : SetChineseCharsS(obj, num, "zh-CHS", CCtoolStripMenuItem.Checked);
 
                 li.SubItems.Add(arr[0]);
 
@@ -230,8 +230,8 @@ namespace NumberConvertor
             try
             {
                 arr[0] = obj.GetNumberString(Convert.ToDouble(num), typec, checkc ? "Lc" : "Ln");
-                arr[1] = obj.GetPinyinTS(arr[0]);
-                arr[2] = obj.GetPinyinNS(arr[0]);
+                arr[1] = !checkc ? obj.TGetPinyinTS(arr[0]) : obj.TGetPinyinT(arr[0]);
+                arr[2] = !checkc ? obj.TGetPinyinNS(arr[0]) : obj.TGetPinyinN(arr[0]);
                 return arr;
             }
             catch (Exception sx) { arr[0] = arr[1] = arr[2] = sx.Message; }

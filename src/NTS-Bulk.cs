@@ -314,20 +314,16 @@ namespace NumberConvertor
                         }
 
                         listView1.Items.Add("0").SubItems.Add(p);
-                        // The zero row is written by hand, and fromnumber is then raised so the
-                        // loop below does not list 0 again. Because the field itself changes, a
-                        // range that began at 0 later shows "From: 1" in the status bar, export
-                        // titles and the range picker.
-                        this.fromnumber++;
                     }
                     
                     // The step is 1 from fromnumber, so a start of 2.5 lists 2.5, 3.5 and so on. A
-                    // start above tonumber adds no rows.
-                    for (i = this.fromnumber; i <= this.tonumber; i = i + new decimal(1))
+                    // start above tonumber adds no rows. The zero row is written above, so a range
+                    // that starts at 0 continues from 1.
+                    for (i = this.fromnumber == 0 ? 1 : this.fromnumber; i <= this.tonumber; i = i + new decimal(1))
                     {
                         p = i.ToString();
 
-                        listView1.Items.Add(p).SubItems.Add(CheckCase(o.NTSCallAll(p), o));
+                        listView1.Items.Add(p).SubItems.Add(CheckCase(o.NTSCallAll(p), o, this.cs));
                     }
 
                     listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
@@ -344,9 +340,9 @@ namespace NumberConvertor
                 this.Cursor = listView1.Cursor = Cursors.Default;
             }
 
-            private string CheckCase(string p, NTSClass o)
+            internal static string CheckCase(string p, NTSClass o, CharacterCase cs)
             {
-                switch (this.cs)
+                switch (cs)
                 {
                     case CharacterCase.Camel:
                         return o.CapitalizeEachWord(p);

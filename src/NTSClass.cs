@@ -32,7 +32,9 @@ namespace NumberConvertor
                 }
                 else //Simple Number
                 {
-                    return NTSCall(str);
+                    // NTSCall spells an all-zero number as "", which reads "zero".
+                    string ret = NTSCall(str);
+                    return ret == "" ? "zero" : ret;
                 }
             }
             catch
