@@ -33,22 +33,10 @@ namespace NumberConvertor.Tests
                 Assert.Equal(new[] { "0 ZERO", "1 ONE", "2 TWO", "3 THREE" }, Rows(list));
                 Assert.Equal("Items Count: 4  |  From: 0  |  To: 3", FormHelper.Find<StatusStrip>(list, "statusStrip1").Items[0].Text);
 
-                decimal[] shown = null;
-                int shownCase = -1;
-                var timer = new Timer { Interval = 200 };
-                timer.Tick += delegate
-                {
-                    var dialog = Application.OpenForms.OfType<SelectRange>().SingleOrDefault();
-                    if (dialog == null) return;
-                    shown = new[] { FormHelper.Find<NumericUpDown>(dialog, "numericUpDown1").Value, FormHelper.Find<NumericUpDown>(dialog, "numericUpDown2").Value };
-                    shownCase = FormHelper.Find<ComboBox>(dialog, "comboBox1").SelectedIndex;
-                    dialog.Close();
-                };
-                timer.Start();
-                FormHelper.MenuItem(FormHelper.Find<ListView>(list, "listView1").ContextMenuStrip, "&Select Range").PerformClick();
-                timer.Stop();
-                Assert.Equal(new decimal[] { 0, 3 }, shown);
-                Assert.Equal((int)CharacterCase.Upper, shownCase);
+                var dialog = Assert.IsType<SelectRange>(Assert.Single(FormHelper.RunClosingNewForms(() =>
+                    FormHelper.MenuItem(FormHelper.Find<ListView>(list, "listView1").ContextMenuStrip, "&Select Range").PerformClick())));
+                Assert.Equal(new decimal[] { 0, 3 }, new[] { FormHelper.Find<NumericUpDown>(dialog, "numericUpDown1").Value, FormHelper.Find<NumericUpDown>(dialog, "numericUpDown2").Value });
+                Assert.Equal((int)CharacterCase.Upper, FormHelper.Find<ComboBox>(dialog, "comboBox1").SelectedIndex);
             }
             finally
             {
