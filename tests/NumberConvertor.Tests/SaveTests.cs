@@ -10,19 +10,22 @@ namespace NumberConvertor.Tests
     public class SaveTests : IDisposable
     {
         readonly string folder = Path.Combine(Path.GetTempPath(), "NumberConvertorSaves" + Guid.NewGuid().ToString("N"));
-        readonly OCN window = new OCN();
+        readonly NCMain main = new NCMain();
+        readonly OCN window;
         readonly ListView list;
 
         public SaveTests()
         {
             Directory.CreateDirectory(folder);
-            window.Show();
+            FormHelper.MenuItem(FormHelper.Find<MenuStrip>(main, "menuStrip1"), "&Other Chinese Numbers").PerformClick();
+            window = Application.OpenForms.OfType<OCN>().Single();
             list = FormHelper.Find<ListView>(window, "listView1");
         }
 
         public void Dispose()
         {
             window.Close();
+            main.Dispose();
             Directory.Delete(folder, true);
         }
 
