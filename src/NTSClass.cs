@@ -155,10 +155,10 @@ namespace NumberConvertor
                 if (strNumber != "" && strNumber.Length != 0)
                 {
                     // An empty integer part, as in ".5", is spelled "zero" so the result reads
-                    // "zero point five".
-                    if (ret == "" || ret == "minus ")
+                    // "zero point five"; "-.5" and "-0.5" read "minus zero point five".
+                    if (ret == "" || ret == "minus")
                     {
-                        ret += "zero ";
+                        ret = (ret + " zero ").TrimStart();
                     }
                     ret += " point ";
 

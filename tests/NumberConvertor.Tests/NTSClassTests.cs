@@ -12,6 +12,7 @@ namespace NumberConvertor.Tests
         [InlineData("12.05", "twelve point zero five")]
         [InlineData(".5", "zero point five")]
         [InlineData("-42", "minus forty two")]
+        [InlineData("-0.5", "minus zero point five")]
         [InlineData("0", "zero")]
         public void SpellsByTheRules(string number, string words)
         {
