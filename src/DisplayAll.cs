@@ -326,10 +326,11 @@ namespace NumberConvertor
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
+                    // After the leading blank row, each number takes six rows.
                     TextColAlignment.SaveTextFile1(saveFileDialog1.FileName, listView1.Items,
                        listView1.Columns.Count,
                        "nic",
-                       Application.ExecutablePath, listView1.Columns, "List of Entered Numbers (" + listView1.Items.Count + ")");
+                       Application.ExecutablePath, listView1.Columns, "List of Entered Numbers (" + (listView1.Items.Count - 1) / 6 + ")");
                     return;
                 }
             }
@@ -365,7 +366,7 @@ namespace NumberConvertor
                     }
                     InitializeHTML(cols_count, ref cols, ref str, ref nl, ref cols_count, ref subitems_count, out lvsc);
 
-                    HTML.Count = listView1.Items.Count;
+                    HTML.Count = (listView1.Items.Count - 1) / 6;
 
                     HTML.Title = "Number Convertor - Developed By LorbeRia";
                     HTML.Create(ref h, cols);
@@ -388,9 +389,9 @@ namespace NumberConvertor
                     path = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                 }
 
-                // The name uses the current millisecond followed by the second. For example, 7 ms
-                // and 42 s give "Entered Numbers_742.html".
-                path += "\\" + HTML.Type + "_" + DateTime.Now.Millisecond + DateTime.Now.Second + ext_with_dot;
+                // The name uses the current millisecond, "_" and the second. For example, 7 ms
+                // and 42 s give "Entered Numbers_7_42.html".
+                path += "\\" + HTML.Type + "_" + DateTime.Now.Millisecond + "_" + DateTime.Now.Second + ext_with_dot;
                 // UTF-16 keeps the Chinese, Korean and Japanese text intact. The file is then
                 // opened with its default shell handler.
                 File.WriteAllText(path, str, Encoding.Unicode);
@@ -398,7 +399,7 @@ namespace NumberConvertor
                 p.StartInfo.FileName = path;
                 p.Start();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "NumberConvertor"); }
         }
         private void InitializeHTML(int cols_count, ref string[] cols, ref string str, ref string nl, ref int cols_count2, ref int subitems_count, out ListViewItem.ListViewSubItemCollection lvsc)
         {

@@ -67,7 +67,10 @@ namespace NumberConvertor
 
         private void numberRangeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new SelectRange(0, 100, (CharacterCase)comboBox2.SelectedIndex).ShowDialog();
+            using (SelectRange sr = new SelectRange(0, 100, (CharacterCase)comboBox2.SelectedIndex))
+            {
+                sr.ShowDialog();
+            }
         }
 
         private void otherChineseNumbersToolStripMenuItem_Click(object sender, EventArgs e)

@@ -399,7 +399,10 @@ namespace NumberConvertor
             {
                 try
                 {
-                    new SelectRange(this.fromnumber, this.tonumber, this.cs).ShowDialog();
+                    using (SelectRange sr = new SelectRange(this.fromnumber, this.tonumber, this.cs))
+                    {
+                        sr.ShowDialog();
+                    }
                 }
                 catch
                 {
@@ -552,9 +555,9 @@ namespace NumberConvertor
                     }
 
                     // The name takes HTML.Type, which callers must set first, then the
-                    // milliseconds and seconds run together. At 7 s and 45 ms the suffix is
-                    // "_457".
-                    path += "\\" + HTML.Type + "_" + System.DateTime.Now.Millisecond + System.DateTime.Now.Second + ext_with_dot;
+                    // milliseconds and seconds joined by "_". At 7 s and 45 ms the suffix is
+                    // "_45_7".
+                    path += "\\" + HTML.Type + "_" + System.DateTime.Now.Millisecond + "_" + System.DateTime.Now.Second + ext_with_dot;
 
                     System.IO.File.WriteAllText(path, str, Encoding.Unicode);
 
@@ -564,8 +567,9 @@ namespace NumberConvertor
 
                     System.Diagnostics.Process.Start(mm);
                 }
-                catch
+                catch (Exception p_2)
                 {
+                    MessageBox.Show(p_2.Message, "NumberConvertor");
                 }
              
             }

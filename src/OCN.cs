@@ -195,14 +195,13 @@ namespace NumberConvertor
 			try
 			{
 				// Empty or whitespace-only paths fall back to the desktop. A null path throws and
-				// is swallowed.
+				// the error is shown.
 				if (path.Trim() == "")
 				{
 					path = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 				}
-				// The millisecond and second are joined with no separator, e.g. ms 7 and s 42 give
-				// "_742". Two exports can get the same name, and WriteAllText then overwrites the
-				// earlier file.
+				// The millisecond and second are joined by "_", e.g. ms 7 and s 42 give "_7_42", so
+				// ms 74 and s 2 ("_74_2") get another name.
 				path = string.Concat(new object[]
 				{
 					path,
@@ -210,6 +209,7 @@ namespace NumberConvertor
 					HTML.Type,
 					"_",
 					DateTime.Now.Millisecond,
+					"_",
 					DateTime.Now.Second,
 					ext_with_dot
 				});
@@ -221,8 +221,9 @@ namespace NumberConvertor
 					FileName = path
 				});
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, "NumberConvertor");
 			}
 		}
 

@@ -18,9 +18,9 @@ namespace NumberConvertor
         {
             try
             {
-                // Clipboard errors are ignored, so the box keeps its text.
-                richTextBox1.Text = Clipboard.GetText();
+                // The font is set first; clipboard errors are ignored, so the box keeps its text.
                 richTextBox1.Font = NCMain.GlobalFont;
+                richTextBox1.Text = Clipboard.GetText();
             }
             catch { }
         }

@@ -221,7 +221,7 @@ namespace NumberConvertor
                 maxvalue[p] = maxlen;
                 p++;
                 maxlen = 0;
-                for (int i = 1; i < listViewItemCollection[i].SubItems.Count; i++)
+                for (int i = 1; i < Column_Count; i++)
                 {
                     for (int j = 0; j < listViewItemCollection.Count; j++)
                     {

@@ -27,9 +27,9 @@ namespace NumberConvertor.Tests
 
         /// <summary>
         /// Runs the call while a timer closes every window it opens that was not open before, and
-        /// returns the windows it closed.
+        /// returns the windows it closed. The read action sees each window while it is still open.
         /// </summary>
-        internal static List<Form> RunClosingNewForms(Action call)
+        internal static List<Form> RunClosingNewForms(Action call, Action<Form> read = null)
         {
             var before = Application.OpenForms.Cast<Form>().ToList();
             var closed = new List<Form>();
@@ -38,6 +38,7 @@ namespace NumberConvertor.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToList())
                 {
+                    read?.Invoke(f);
                     f.Close();
                     closed.Add(f);
                 }

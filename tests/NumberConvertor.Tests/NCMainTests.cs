@@ -61,9 +61,15 @@ namespace NumberConvertor.Tests
                 ocn.Close();
 
                 FormHelper.Find<ComboBox>(main, "comboBox2").SelectedIndex = (int)CharacterCase.Camel;
-                var range = Assert.IsType<SelectRange>(Assert.Single(FormHelper.RunClosingNewForms(() => FormHelper.MenuItem(menu, "Number &Range").PerformClick())));
-                Assert.Equal(100, FormHelper.Find<NumericUpDown>(range, "numericUpDown2").Value);
-                Assert.Equal((int)CharacterCase.Camel, FormHelper.Find<ComboBox>(range, "comboBox1").SelectedIndex);
+                decimal to = 0;
+                int index = -1;
+                Assert.IsType<SelectRange>(Assert.Single(FormHelper.RunClosingNewForms(() => FormHelper.MenuItem(menu, "Number &Range").PerformClick(), range =>
+                {
+                    to = FormHelper.Find<NumericUpDown>(range, "numericUpDown2").Value;
+                    index = FormHelper.Find<ComboBox>(range, "comboBox1").SelectedIndex;
+                })));
+                Assert.Equal(100, to);
+                Assert.Equal((int)CharacterCase.Camel, index);
             }
         }
     }

@@ -80,7 +80,7 @@ namespace NumberConvertor.Tests
             HTML.Count = 15;
             HTML.Title = "Number Convertor";
             HTML.Create(ref page, list.Columns.Cast<ColumnHeader>().Select(c => c.Text).ToArray());
-            OCN.WriteData(page.Replace("$STR_$STR", rows), ".html", folder);
+            FormHelper.RunClosingNewForms(() => OCN.WriteData(page.Replace("$STR_$STR", rows), ".html", folder));
 
             string text = Read(Directory.GetFiles(folder, "Other Chinese Numbers_*.html").Single());
             Assert.Contains("<title>Number Convertor</title>", text);

@@ -33,10 +33,16 @@ namespace NumberConvertor.Tests
                 Assert.Equal(new[] { "0 ZERO", "1 ONE", "2 TWO", "3 THREE" }, Rows(list));
                 Assert.Equal("Items Count: 4  |  From: 0  |  To: 3", FormHelper.Find<StatusStrip>(list, "statusStrip1").Items[0].Text);
 
-                var dialog = Assert.IsType<SelectRange>(Assert.Single(FormHelper.RunClosingNewForms(() =>
-                    FormHelper.MenuItem(FormHelper.Find<ListView>(list, "listView1").ContextMenuStrip, "&Select Range").PerformClick())));
-                Assert.Equal(new decimal[] { 0, 3 }, new[] { FormHelper.Find<NumericUpDown>(dialog, "numericUpDown1").Value, FormHelper.Find<NumericUpDown>(dialog, "numericUpDown2").Value });
-                Assert.Equal((int)CharacterCase.Upper, FormHelper.Find<ComboBox>(dialog, "comboBox1").SelectedIndex);
+                decimal[] range = null;
+                int index = -1;
+                Assert.IsType<SelectRange>(Assert.Single(FormHelper.RunClosingNewForms(() =>
+                    FormHelper.MenuItem(FormHelper.Find<ListView>(list, "listView1").ContextMenuStrip, "&Select Range").PerformClick(), dialog =>
+                    {
+                        range = new[] { FormHelper.Find<NumericUpDown>(dialog, "numericUpDown1").Value, FormHelper.Find<NumericUpDown>(dialog, "numericUpDown2").Value };
+                        index = FormHelper.Find<ComboBox>(dialog, "comboBox1").SelectedIndex;
+                    })));
+                Assert.Equal(new decimal[] { 0, 3 }, range);
+                Assert.Equal((int)CharacterCase.Upper, index);
             }
             finally
             {
