@@ -25,50 +25,48 @@ namespace NumberConvertor
                     if (count == 0) return;
 
                     string final = "";
-                    string j45 = Environment.NewLine;
+                    string nl = Environment.NewLine;
                     
-                    string Test_ggg = "";
+                    string title = "";
                     string Initial_data = "";
                     int column_max_val = GetColumnMaxValue(list1.Columns);
                     int length_use = 0;
 
-                    Test_ggg = TypeB + " List (" + count + "):-";
+                    title = TypeB + " List (" + count + "):-";
 
                     // This must run before the separator lines are built, because it sets
                     // length_use through ref. If it fails before that, length_use stays 0 and the
                     // dashed lines come out empty.
                     Initial_data = GetInitialData(App_Path, ref length_use);
 
-                    final = Initial_data + j45 + j45;
+                    final = Initial_data + nl + nl;
 
-                    int gg; int p_3;
+                    final += title + nl + AddChar("¯", title.Length) + nl + nl;
 
-                    final += Test_ggg + j45 + AddChar("¯", Test_ggg.Length) + j45 + j45;
+                    final += AddChar("-", length_use) + nl + nl;
 
-                    final += AddChar("-", length_use) + j45 + j45;
-
-                    for (gg = 0; gg < count; gg++)
+                    for (int row = 0; row < count; row++)
                     {
-                        for (p_3 = 0; p_3 < list1.Columns.Count; p_3++)
+                        for (int col = 0; col < list1.Columns.Count; col++)
                         {
                             // The padding goes in front of the header, so every label ends at the
                             // same column before ": ". With headers "Number" and "String" the
                             // widest is 6, column_max_val is 7, and each label gets 1 leading
                             // space.
-                            final += AddSpacesAfter(list1.Columns[p_3].Text, column_max_val - list1.Columns[p_3].Text.Length);
+                            final += AddSpacesAfter(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
 
                             try
                             {
                                 // A row with fewer subitems than columns keeps its label line with
                                 // no value, and the export goes on.
-                                final += ": " + list1.Items[gg].SubItems[p_3].Text;
+                                final += ": " + list1.Items[row].SubItems[col].Text;
                             }
                             catch
                             {
                             }
-                            final += j45;
+                            final += nl;
                         }
-                        final += j45 + AddChar("-", length_use) + j45 + j45;
+                        final += nl + AddChar("-", length_use) + nl + nl;
                     }
 
                     // The same banner closes the file as a footer.
@@ -79,9 +77,9 @@ namespace NumberConvertor
                     System.IO.File.WriteAllText(p, final, Encoding.Unicode);
                     System.Diagnostics.Process.Start(p);
                 }
-                catch (Exception p_2)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(p_2.ToString(), "NumberConvertor");
+                    MessageBox.Show(ex.ToString(), "NumberConvertor");
                 }
             }
 
@@ -144,22 +142,22 @@ namespace NumberConvertor
             /// </summary>
             public static int GetColumnMaxValue(ListView.ColumnHeaderCollection columnHeaderCollection)
             {
-                int item1 = 0;
+                int maxLength = 0;
 
                 try
                 {
-                    for (int item = 0; item < columnHeaderCollection.Count; item++)
+                    for (int i = 0; i < columnHeaderCollection.Count; i++)
                     {
-                        if (item1 < columnHeaderCollection[item].Text.Length)
+                        if (maxLength < columnHeaderCollection[i].Text.Length)
                         {
-                            item1 = columnHeaderCollection[item].Text.Length;
+                            maxLength = columnHeaderCollection[i].Text.Length;
                         }
                     }
                 }
                 catch
                 {
                 }
-                return item1 + 1;
+                return maxLength + 1;
             }
 
             /// <summary>
@@ -176,14 +174,14 @@ namespace NumberConvertor
             }
 
             /// <summary>
-            /// Repeats p p_2 times. A count of zero or less gives an empty string.
+            /// Repeats text count times. A count of zero or less gives an empty string.
             /// </summary>
-            private static string AddChar(string p, int p_2)
+            private static string AddChar(string text, int count)
             {
                 string spacer = "";
-                for (int a = 0; a < p_2; a++)
+                for (int a = 0; a < count; a++)
                 {
-                    spacer += p;
+                    spacer += text;
                 }
                 return spacer;
             }
@@ -201,37 +199,35 @@ namespace NumberConvertor
                     if (count == 0) return;
 
                     string final = "";
-                    string j45 = Environment.NewLine;
+                    string nl = Environment.NewLine;
 
-                    string Test_ggg = "";
+                    string title = "";
                     string Initial_data = "";
                     int column_max_val = GetColumnMaxValue(list1.Columns);
                     int length_use = 0;
 
-                    Test_ggg = TypeB + " List (" + count + "):-";
+                    title = TypeB + " List (" + count + "):-";
 
                     Initial_data = GetInitialData(App_Path, ref length_use);
 
-                    final = Initial_data + j45 + j45;
+                    final = Initial_data + nl + nl;
 
-                    int gg; int p_3;
+                    final += title + nl + AddChar("¯", title.Length) + nl + nl;
 
-                    final += Test_ggg + j45 + AddChar("¯", Test_ggg.Length) + j45 + j45;
+                    final += AddChar("-", length_use) + nl + nl;
 
-                    final += AddChar("-", length_use) + j45 + j45;
-
-                    for (gg = 0; gg < count; gg++)
+                    for (int row = 0; row < count; row++)
                     {
-                        for (p_3 = 0; p_3 < list1.Columns.Count; p_3++)
+                        for (int col = 0; col < list1.Columns.Count; col++)
                         {
-                            final += AddSpacesAfter(list1.Columns[p_3].Text, column_max_val - list1.Columns[p_3].Text.Length);
+                            final += AddSpacesAfter(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
 
                             // Unlike the all-items overload, a row with fewer subitems than
                             // columns ends the whole export in the catch below.
-                            final += ": " + checkedListViewItemCollection[gg].SubItems[p_3].Text;
-                            final += j45;
+                            final += ": " + checkedListViewItemCollection[row].SubItems[col].Text;
+                            final += nl;
                         }
-                        final += j45 + AddChar("-", length_use) + j45 + j45;
+                        final += nl + AddChar("-", length_use) + nl + nl;
                     }
 
                     final += Initial_data;
@@ -239,9 +235,9 @@ namespace NumberConvertor
                     System.IO.File.WriteAllText(p, final, Encoding.Unicode);
                     System.Diagnostics.Process.Start(p);
                 }
-                catch (Exception p_2)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(p_2.Message, "NumberConvertor");
+                    MessageBox.Show(ex.Message, "NumberConvertor");
                 }
             }
         }
@@ -481,7 +477,7 @@ namespace NumberConvertor
                     if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                     {
                         string op = "";
-                        string gg = "";
+                        string rows = "";
                         string enter = Environment.NewLine;
                         int count = 0;
                         int i = 0;
@@ -513,7 +509,7 @@ namespace NumberConvertor
 
                         for (int k = 0; k < count; k++)
                         {
-                            gg += "<tr><td nowrap>" + listView1.Items[k].Text + " ";
+                            rows += "<tr><td nowrap>" + listView1.Items[k].Text + " ";
 
                             SubItemCollect = listView1.Items[k].SubItems;
 
@@ -523,10 +519,10 @@ namespace NumberConvertor
                             // 1.
                             for (int p = 1; p < i; p++)
                             {
-                                gg += "<td nowrap>" + SubItemCollect[p].Text + " ";
+                                rows += "<td nowrap>" + SubItemCollect[p].Text + " ";
                             }
 
-                            gg += enter;
+                            rows += enter;
                         }
 
                         HTML.Count = listView1.Items.Count;
@@ -536,7 +532,7 @@ namespace NumberConvertor
 
                         // Rows go where the page text holds the "$STR_$STR" marker. If the marker
                         // is absent, the page is written with no rows.
-                        WriteData(op.Replace("$STR_$STR", gg), ".html", folderBrowserDialog1.SelectedPath);
+                        WriteData(op.Replace("$STR_$STR", rows), ".html", folderBrowserDialog1.SelectedPath);
                     }
                 }
                 catch
@@ -567,9 +563,9 @@ namespace NumberConvertor
 
                     System.Diagnostics.Process.Start(mm);
                 }
-                catch (Exception p_2)
+                catch (Exception ex)
                 {
-                    MessageBox.Show(p_2.Message, "NumberConvertor");
+                    MessageBox.Show(ex.Message, "NumberConvertor");
                 }
              
             }
