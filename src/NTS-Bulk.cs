@@ -53,7 +53,7 @@ namespace NumberConvertor
                             // same column before ": ". With headers "Number" and "String" the
                             // widest is 6, column_max_val is 7, and each label gets 1 leading
                             // space.
-                            final += AddSpacesAfter(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
+                            final += AddSpacesBefore(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
 
                             try
                             {
@@ -163,7 +163,7 @@ namespace NumberConvertor
             /// <summary>
             /// A count of zero or less returns str unchanged.
             /// </summary>
-            public static string AddSpacesAfter(string str, int spaces)
+            public static string AddSpacesBefore(string str, int spaces)
             {
                 string spacer = "";
                 for (int a = 0; a < spaces; a++)
@@ -220,7 +220,7 @@ namespace NumberConvertor
                     {
                         for (int col = 0; col < list1.Columns.Count; col++)
                         {
-                            final += AddSpacesAfter(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
+                            final += AddSpacesBefore(list1.Columns[col].Text, column_max_val - list1.Columns[col].Text.Length);
 
                             // Unlike the all-items overload, a row with fewer subitems than
                             // columns ends the whole export in the catch below.

@@ -64,13 +64,13 @@ namespace NumberConvertor
         }
 
         /// <summary>
-        /// Repeats p p_2 times, and a count of zero or less gives an empty string. The reports use
-        /// it to underline a title with one mark per title character.
+        /// Repeats text count times, and a count of zero or less gives an empty string. The reports
+        /// use it to underline a title with one mark per title character.
         /// </summary>
-        static string AddChar(string p, int p_2)
+        static string AddChar(string text, int count)
         {
             string result = "";
-            for (int i = 0; i < p_2; i++) { result += p; }
+            for (int i = 0; i < count; i++) { result += text; }
             return result;
         }
 
@@ -78,7 +78,7 @@ namespace NumberConvertor
         /// Puts the spaces before str, so padded text ends flush right in its column. A count of
         /// zero or less leaves str unchanged.
         /// </summary>
-        static string AddSpacesAfter(string str, int spaces)
+        static string AddSpacesBefore(string str, int spaces)
         {
             string result = "";
             for (int i = 0; i < spaces; i++) { result += " "; }
@@ -356,7 +356,7 @@ namespace NumberConvertor
                         {
                             if (i == 1 || i == 4)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -379,7 +379,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 1 || i == 4)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -400,7 +400,7 @@ namespace NumberConvertor
                         {
                             if (i >= 1)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -419,7 +419,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i >= 1)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -438,7 +438,7 @@ namespace NumberConvertor
                         {
                             if (i == 0 || i == 2)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -450,7 +450,7 @@ namespace NumberConvertor
                         {
                             str = listViewItemCollection[j].Text.TrimStart().TrimEnd().Replace(NewLine, "");
                             // Column 0 of each row is flush right here, unlike the other cases.
-                            res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
+                            res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
 
                             ColSize = listViewItemCollection[j].SubItems.Count;
                             for (int i = 1; i < ColSize; i++)
@@ -458,7 +458,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 2)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -477,7 +477,7 @@ namespace NumberConvertor
                         {
                             if (i == 2)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -496,7 +496,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 2)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -515,7 +515,7 @@ namespace NumberConvertor
                         {
                             if (i == 2)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -534,7 +534,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 2)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -553,7 +553,7 @@ namespace NumberConvertor
                         {
                             if (i == 2)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -572,7 +572,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 2)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -620,7 +620,7 @@ namespace NumberConvertor
                         {
                             if (i == 0)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -699,7 +699,7 @@ namespace NumberConvertor
                         {
                             if (i == 0 || i >= 8)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength2(maxvalue[i], ProCL[i].Text.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -712,7 +712,7 @@ namespace NumberConvertor
                             // Thread cells are written without trimming, while the widths come
                             // from trimmed lengths. A cell wider than its width gets no padding.
                             str = listViewItemCollection[j].Text.Replace(NewLine, "");
-                            res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
+                            res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
 
                             ColSize = listViewItemCollection[j].SubItems.Count;
                             for (int i = 1; i < ColSize; i++)
@@ -720,7 +720,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text;
                                 if (i >= 8)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
@@ -741,7 +741,7 @@ namespace NumberConvertor
                         {
                             if (i == 0 || i == 3)
                             {
-                                strsave += AddSpacesAfter(ProCL[i].Text, CheckColumnLength(maxvalue[i], ProCL[i].Text.Length)) + AddSpaces(2);
+                                strsave += AddSpacesBefore(ProCL[i].Text, CheckColumnLength(maxvalue[i], ProCL[i].Text.Length)) + AddSpaces(2);
                             }
                             else
                             {
@@ -752,7 +752,7 @@ namespace NumberConvertor
                         for (int j = 0; j < listViewItemCollection.Count; j++)
                         {
                             str = listViewItemCollection[j].Text.TrimStart().TrimEnd().Replace(NewLine, "");
-                            res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
+                            res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[0], str.Length, ProCL[0].Text.Length)) + AddSpaces(2);
 
                             ColSize = listViewItemCollection[j].SubItems.Count;
                             for (int i = 1; i < ColSize; i++)
@@ -760,7 +760,7 @@ namespace NumberConvertor
                                 str = listViewItemCollection[j].SubItems[i].Text.TrimStart().TrimEnd();
                                 if (i == 3)
                                 {
-                                    res += AddSpacesAfter(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
+                                    res += AddSpacesBefore(str, CheckColumnLength1(maxvalue[i], str.Length, ProCL[i].Text.Length)) + AddSpaces(2);
                                 }
                                 else
                                 {
