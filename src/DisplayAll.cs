@@ -356,14 +356,7 @@ namespace NumberConvertor
                     string[] cols = new string[cols_count];
 
                     HTML.ApplicationPath = Application.ExecutablePath;
-                    try
-                    {
-                        HTML.Type = "Entered Numbers";
-                    }
-                    catch
-                    {
-                        HTML.Type = "Entered Numbers";
-                    }
+                    HTML.Type = "Entered Numbers";
                     InitializeHTML(cols_count, ref cols, ref str, ref nl, ref cols_count, ref subitems_count, out lvsc);
 
                     HTML.Count = (listView1.Items.Count - 1) / 6;

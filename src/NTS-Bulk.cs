@@ -489,14 +489,7 @@ namespace NumberConvertor
 
                         HTML.ApplicationPath = Application.ExecutablePath;
 
-                        try
-                        {
-                            HTML.Type = "Numbers Range From " + fromnumber + " To " + tonumber;
-                        }
-                        catch
-                        {
-                            HTML.Type = "Numbers Range From " + fromnumber + " To " + tonumber;
-                        }
+                        HTML.Type = "Numbers Range From " + fromnumber + " To " + tonumber;
 
                         for (int k = 0; k < count; k++)
                         {

@@ -149,14 +149,7 @@ namespace NumberConvertor
 					ListViewItem.ListViewSubItemCollection subItems;
 					string[] array = new string[num];
 					HTML.ApplicationPath = Application.ExecutablePath;
-					try
-					{
-						HTML.Type = "Other Chinese Numbers";
-					}
-					catch
-					{
-						HTML.Type = "Other Chinese Numbers";
-					}
+					HTML.Type = "Other Chinese Numbers";
 					for (int i = 0; i < num; i++)
 					{
 						array[i] = this.listView1.Columns[i].Text;
