@@ -18,7 +18,7 @@ namespace NumberConvertor
 			try
 			{
 				Common.AddEscapeToClose(this);
-				this.listView1.Font = (this.contextMenuStrip1.Font = NCMain.GlobalFont);
+				this.listView1.Font = this.contextMenuStrip1.Font = NCMain.GlobalFont;
 				this.contextMenuStrip1.RenderMode = NCMain.GlobalRenderModer;
 				this.LoadData();
 				this.LoadMenuItems();
@@ -141,41 +141,40 @@ namespace NumberConvertor
 				this.folderBrowserDialog1.Description = "Select Folder For Saving HTML File";
 				if (this.folderBrowserDialog1.ShowDialog() == DialogResult.OK)
 				{
-					string src = "";
-					string text = "";
+					string page = "";
+					string rows = "";
 					string newLine = Environment.NewLine;
-					int num = 0;
-					num = this.listView1.Columns.Count;
+					int num = this.listView1.Columns.Count;
 					ListViewItem.ListViewSubItemCollection subItems;
-					string[] array = new string[num];
+					string[] headers = new string[num];
 					HTML.ApplicationPath = Application.ExecutablePath;
 					HTML.Type = "Other Chinese Numbers";
 					for (int i = 0; i < num; i++)
 					{
-						array[i] = this.listView1.Columns[i].Text;
+						headers[i] = this.listView1.Columns[i].Text;
 					}
 					num = this.listView1.Items.Count;
 					HTML.Count = num;
 					for (int j = 0; j < num; j++)
 					{
 						// Blank rows also produce a table row, with one empty cell.
-						text = text + "<tr><td nowrap>" + this.listView1.Items[j].Text + " ";
+						rows += "<tr><td nowrap>" + this.listView1.Items[j].Text + " ";
 						subItems = this.listView1.Items[j].SubItems;
 						int count = subItems.Count;
 						for (int k = 1; k < count; k++)
 						{
-							text = text + "<td nowrap>" + subItems[k].Text + " ";
+							rows += "<td nowrap>" + subItems[k].Text + " ";
 						}
-						text += newLine;
+						rows += newLine;
 					}
 					// This overwrites the item count set above (31, blank rows included) with the
 					// entry count. Keep it equal to the number of AddLVData calls.
 					HTML.Count = 15;
 					HTML.Title = "Number Convertor - Developed By Jordan Vale";
-					HTML.Create(ref src, array);
+					HTML.Create(ref page, headers);
 					// HTML.Create yields a template, and the "$STR_$STR" marker in it is swapped
 					// for the generated table rows.
-					OCN.WriteData(src.Replace("$STR_$STR", text), ".html", this.folderBrowserDialog1.SelectedPath);
+					OCN.WriteData(page.Replace("$STR_$STR", rows), ".html", this.folderBrowserDialog1.SelectedPath);
 				}
 			}
 			catch
@@ -195,17 +194,7 @@ namespace NumberConvertor
 				}
 				// The millisecond and second are joined by "_", e.g. ms 7 and s 42 give "_7_42", so
 				// ms 74 and s 2 ("_74_2") get another name.
-				path = string.Concat(new object[]
-				{
-					path,
-					"\\",
-					HTML.Type,
-					"_",
-					DateTime.Now.Millisecond,
-					"_",
-					DateTime.Now.Second,
-					ext_with_dot
-				});
+				path += "\\" + HTML.Type + "_" + DateTime.Now.Millisecond + "_" + DateTime.Now.Second + ext_with_dot;
 				// Encoding.Unicode writes UTF-16 little-endian with a byte-order mark.
 				File.WriteAllText(path, str, Encoding.Unicode);
 				// Opens the file with whatever program the shell associates with the extension.
