@@ -476,15 +476,13 @@ namespace NumberConvertor
                     folderBrowserDialog1.Description = "Select Folder For Saving HTML File";
                     if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        string op = "";
+                        string page = "";
                         string rows = "";
-                        string enter = Environment.NewLine;
-                        int count = 0;
+                        string nl = Environment.NewLine;
+                        int count = listView1.Columns.Count;
                         int i = 0;
 
-                        count = listView1.Columns.Count;
-
-                        string[] Hs = new string[count];
+                        string[] headers = new string[count];
                         ListViewItem.ListViewSubItemCollection SubItemCollect;
 
                         HTML.ApplicationPath = Application.ExecutablePath;
@@ -493,7 +491,7 @@ namespace NumberConvertor
 
                         for (int k = 0; k < count; k++)
                         {
-                            Hs[k] = listView1.Columns[k].Text;
+                            headers[k] = listView1.Columns[k].Text;
                         }
 
                         count = listView1.Items.Count;
@@ -515,17 +513,17 @@ namespace NumberConvertor
                                 rows += "<td nowrap>" + SubItemCollect[p].Text + " ";
                             }
 
-                            rows += enter;
+                            rows += nl;
                         }
 
                         HTML.Count = listView1.Items.Count;
 
                         HTML.Title = "Number Convertor - Developed By Velmeria Talravel";
-                        HTML.Create(ref op, Hs);
+                        HTML.Create(ref page, headers);
 
                         // Rows go where the page text holds the "$STR_$STR" marker. If the marker
                         // is absent, the page is written with no rows.
-                        WriteData(op.Replace("$STR_$STR", rows), ".html", folderBrowserDialog1.SelectedPath);
+                        WriteData(page.Replace("$STR_$STR", rows), ".html", folderBrowserDialog1.SelectedPath);
                     }
                 }
                 catch
@@ -550,11 +548,11 @@ namespace NumberConvertor
 
                     System.IO.File.WriteAllText(path, str, Encoding.Unicode);
 
-                    System.Diagnostics.ProcessStartInfo mm = new System.Diagnostics.ProcessStartInfo();
+                    System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
 
-                    mm.FileName = path;
+                    startInfo.FileName = path;
 
-                    System.Diagnostics.Process.Start(mm);
+                    System.Diagnostics.Process.Start(startInfo);
                 }
                 catch (Exception ex)
                 {
