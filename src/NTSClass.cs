@@ -72,7 +72,7 @@ namespace NumberConvertor
                 // Slot i covers digits above 3*i. Leading digits (length % 3, or 3 when that is
                 // zero) are spelled recursively and followed by scale word i-1. Example: "1005"
                 // takes "1" to get "one thousand" and leaves "005".
-                for (int i = 21; i >= 1; i--)
+                for (int i = word4.Length; i >= 1; i--)
                 {
                     if (num.Length > (i * 3))
                     {
@@ -135,9 +135,7 @@ namespace NumberConvertor
 
                 // Drops the trailing space added after each word. An all-zero input such as "0"
                 // gives an empty string here, not "zero".
-                string ret = StringTrimRight(literalStr, 1);
-
-                return ret;
+                return StringTrimRight(literalStr, 1);
             }
             catch
             {
