@@ -345,28 +345,23 @@ namespace NumberConvertor
                 folderBrowserDialog1.Description = "Select Folder For Saving HTML File";
                 if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    string h = "", str = "";
-                    string nl = Environment.NewLine;
-                    int cols_count = 0, subitems_count = 0;
-
-                    cols_count = listView1.Columns.Count;
-
-                    ListViewItem.ListViewSubItemCollection lvsc;
+                    string page = "", rows = "";
+                    int cols_count = listView1.Columns.Count;
 
                     string[] cols = new string[cols_count];
 
                     HTML.ApplicationPath = Application.ExecutablePath;
                     HTML.Type = "Entered Numbers";
-                    InitializeHTML(cols_count, ref cols, ref str, ref nl, ref cols_count, ref subitems_count, out lvsc);
+                    InitializeHTML(cols_count, cols, ref rows);
 
                     HTML.Count = (listView1.Items.Count - 1) / 6;
 
                     HTML.Title = "Number Convertor - Developed By LorbeRia";
-                    HTML.Create(ref h, cols);
+                    HTML.Create(ref page, cols);
 
                     // The HTML template is expected to contain the "$STR_$STR" marker; the table
                     // rows built in InitializeHTML are inserted there.
-                    WriteData(h.Replace("$STR_$STR", str), ".html", folderBrowserDialog1.SelectedPath);
+                    WriteData(page.Replace("$STR_$STR", rows), ".html", folderBrowserDialog1.SelectedPath);
                 }
             }
             catch { }
@@ -394,24 +389,25 @@ namespace NumberConvertor
             }
             catch (Exception ex) { MessageBox.Show(ex.Message, "NumberConvertor"); }
         }
-        private void InitializeHTML(int cols_count, ref string[] cols, ref string str, ref string nl, ref int cols_count2, ref int subitems_count, out ListViewItem.ListViewSubItemCollection lvsc)
+        private void InitializeHTML(int cols_count, string[] cols, ref string str)
         {
-            lvsc = null;
+            string nl = Environment.NewLine;
+            ListViewItem.ListViewSubItemCollection lvsc;
 
             for (int i = 0; i < cols_count; i++)
             {
                 cols[i] = listView1.Columns[i].Text;
             }
 
-            cols_count = listView1.Items.Count;
-            HTML.Count = cols_count;
+            int items_count = listView1.Items.Count;
+            HTML.Count = items_count;
 
-            for (int i = 0; i < cols_count; i++)
+            for (int i = 0; i < items_count; i++)
             {
                 str += "<tr><td nowrap>" + listView1.Items[i].Text + " ";
                 lvsc = listView1.Items[i].SubItems;
 
-                subitems_count = lvsc.Count;
+                int subitems_count = lvsc.Count;
 
                 // Starts at 1 because subitem 0 is the item text, which is already written above.
                 for (int j = 1; j < subitems_count; j++)
