@@ -87,8 +87,7 @@ namespace NumberConvertor
 
                 for (int i = 0; i < numbers.Length; i++)
                 {
-                    string s = (i + 1).ToString();
-                    SetChineseChars(ref s, numbers[i], obj);
+                    SetChineseChars((i + 1).ToString(), numbers[i], obj);
                 }
                 // HeaderSize widens each column to fit both its header and its longest cell.
                 listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
@@ -101,7 +100,7 @@ namespace NumberConvertor
         /// order: No., Entered Number, Chinese, Korean, Japanese, Arabic, All. The "All" column
         /// stacks the number, Chinese, Korean, Japanese and Arabic forms down the five rows.
         /// </summary>
-        private void SetChineseChars(ref string p, string num, MyLang obj)
+        private void SetChineseChars(string p, string num, MyLang obj)
         {
             try
             {
@@ -128,7 +127,7 @@ namespace NumberConvertor
                 // The first subitem is blank, so SetChars' single padding subitem fills "Entered
                 // Number" and the pinyin lands under "Chinese".
                 li = new ListViewItem("");
-                SetChars(ref li, arr[1], 1);
+                SetChars(li, arr[1], 1);
                 li.SubItems.Add(obj.GetNumberString(lang_num, "ko", "Lc"));
                 li.SubItems.Add(obj.GetNumberString(lang_num, "ja", "Ln"));
                 li.SubItems.Add("");
@@ -137,7 +136,7 @@ namespace NumberConvertor
                 LVA(li);
 
                 li = new ListViewItem("");
-                SetChars(ref li, arr[2], 1);
+                SetChars(li, arr[2], 1);
                 li.SubItems.Add("");
                 li.SubItems.Add(obj.GetNumberString(lang_num, "ja", "Lt"));
                 li.SubItems.Add("");
@@ -146,7 +145,7 @@ namespace NumberConvertor
                 LVA(li);
 
                 li = new ListViewItem("");
-                SetChars(ref li, "", 1);
+                SetChars(li, "", 1);
                 li.SubItems.Add("");
                 li.SubItems.Add("");
                 li.SubItems.Add("");
@@ -155,7 +154,7 @@ namespace NumberConvertor
                 LVA(li);
 
                 li = new ListViewItem("");
-                SetChars(ref li, "", 1);
+                SetChars(li, "", 1);
                 li.SubItems.Add("");
                 li.SubItems.Add("");
                 li.SubItems.Add("");
@@ -172,7 +171,7 @@ namespace NumberConvertor
             listView1.Items.Add(lv);
         }
 
-        private void SetChars(ref ListViewItem lv, string str, int count)
+        private void SetChars(ListViewItem lv, string str, int count)
         {
             try
             {
