@@ -288,9 +288,7 @@ namespace NumberConvertor
                 {
                     NTSClass o = new NTSClass();
 
-                    string p; decimal i;
-
-                    p = "zero";
+                    string p = "zero";
 
                     if (this.fromnumber == 0)
                     { // Add first
@@ -315,7 +313,7 @@ namespace NumberConvertor
                     // The step is 1 from fromnumber, so a start of 2.5 lists 2.5, 3.5 and so on. A
                     // start above tonumber adds no rows. The zero row is written above, so a range
                     // that starts at 0 continues from 1.
-                    for (i = this.fromnumber == 0 ? 1 : this.fromnumber; i <= this.tonumber; i++)
+                    for (decimal i = this.fromnumber == 0 ? 1 : this.fromnumber; i <= this.tonumber; i++)
                     {
                         p = i.ToString();
 
