@@ -292,22 +292,7 @@ namespace NumberConvertor
 
                     if (this.fromnumber == 0)
                     { // Add first
-                        if (this.cs == CharacterCase.Lower)
-                        {
-                            p = p.ToLower();
-                        }
-
-                        if (this.cs == CharacterCase.Upper)
-                        {
-                            p = p.ToUpper();
-                        }
-
-                        if (this.cs == CharacterCase.Camel)
-                        {
-                            p = o.CapitalizeEachWord(p);
-                        }
-
-                        listView1.Items.Add("0").SubItems.Add(p);
+                        listView1.Items.Add("0").SubItems.Add(CheckCase(p, o, this.cs));
                     }
                     
                     // The step is 1 from fromnumber, so a start of 2.5 lists 2.5, 3.5 and so on. A
