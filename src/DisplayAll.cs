@@ -399,7 +399,6 @@ namespace NumberConvertor
             }
 
             int items_count = listView1.Items.Count;
-            HTML.Count = items_count;
 
             for (int i = 0; i < items_count; i++)
             {

@@ -499,8 +499,6 @@ namespace NumberConvertor
                             rows += nl;
                         }
 
-                        HTML.Count = listView1.Items.Count;
-
                         HTML.Title = "Number Convertor - Developed By Velmeria Talravel";
                         HTML.Create(ref page, headers);
 

@@ -154,7 +154,6 @@ namespace NumberConvertor
 						headers[i] = this.listView1.Columns[i].Text;
 					}
 					num = this.listView1.Items.Count;
-					HTML.Count = num;
 					for (int j = 0; j < num; j++)
 					{
 						// Blank rows also produce a table row, with one empty cell.
@@ -167,8 +166,8 @@ namespace NumberConvertor
 						}
 						rows += newLine;
 					}
-					// This overwrites the item count set above (31, blank rows included) with the
-					// entry count. Keep it equal to the number of AddLVData calls.
+					// The heading counts entries, not the 31 items with their blank rows. Keep it
+					// equal to the number of AddLVData calls.
 					HTML.Count = 15;
 					HTML.Title = "Number Convertor - Developed By Jordan Vale";
 					HTML.Create(ref page, headers);
